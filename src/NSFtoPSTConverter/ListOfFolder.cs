@@ -1,0 +1,69 @@
+namespace NSFtoPSTConverter
+{
+	public class ListOfFolder
+	{
+		private int count;
+
+		public FolderList Head;
+
+		public int Count
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get
+			{
+				return count;
+			}
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public ListOfFolder()
+		{
+			count = 0;
+			Head = null;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public int Add(FolderList NewItem)
+		{
+			FolderList folderList = new FolderList();
+			folderList = NewItem;
+			// The caller's object is linked in directly, so any Next it already had is
+			// overwritten.
+			folderList.Next = Head;
+			Head = folderList;
+			// Returns the count before the increment, so the first Add returns 0 and the third
+			// returns 2.
+			int result = count++;
+			return result;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public FolderList Retrieve(int Position)
+		{
+			// Position 0 is the most recently added folder; a position at or past the end yields
+			// null.
+			FolderList folderList = Head;
+			int num = 0;
+			while (num < Position && folderList != null)
+			{
+				folderList = folderList.Next;
+				num++;
+			}
+			return folderList;
+		}
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public bool Delete()
+		{
+			if (Head == null)
+			{
+				return false;
+			}
+			// Unlinks the second node; Head itself stays in place.
+			FolderList next = Head.Next;
+			Head.Next = next.Next;
+			count--;
+			return true;
+		}
+	}
+}
