@@ -1,0 +1,7 @@
+namespace NSFtoPSTConverter
+{
+	public class FolderList
+	{
+		public FolderList Next;
+	}
+}
