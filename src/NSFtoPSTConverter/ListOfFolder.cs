@@ -59,9 +59,7 @@ namespace NSFtoPSTConverter
 			{
 				return false;
 			}
-			// Unlinks the second node; Head itself stays in place.
-			FolderList next = Head.Next;
-			Head.Next = next.Next;
+			Head = Head.Next;
 			count--;
 			return true;
 		}
