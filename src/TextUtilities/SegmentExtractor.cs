@@ -10,6 +10,12 @@ namespace TextUtilities
         private System.Collections.Generic.List<string> segments;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public SegmentExtractor(string[] separators)
+        {
+            this.separators = separators;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private string ReplaceText(StringBuilder builder, string oldValue, string newValue)
         {
             // Replace mutates the caller's builder in place.
