@@ -25,16 +25,13 @@ namespace NSFtoPSTConverter
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public int Add(FolderList NewItem)
 		{
-			FolderList folderList = new FolderList();
-			folderList = NewItem;
 			// The caller's object is linked in directly, so any Next it already had is
 			// overwritten.
-			folderList.Next = Head;
-			Head = folderList;
+			NewItem.Next = Head;
+			Head = NewItem;
 			// Returns the count before the increment, so the first Add returns 0 and the third
 			// returns 2.
-			int result = count++;
-			return result;
+			return count++;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
