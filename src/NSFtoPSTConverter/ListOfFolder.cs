@@ -40,11 +40,11 @@ namespace NSFtoPSTConverter
 			// Position 0 is the most recently added folder; a position at or past the end yields
 			// null.
 			FolderList folderList = Head;
-			int num = 0;
-			while (num < Position && folderList != null)
+			int index = 0;
+			while (index < Position && folderList != null)
 			{
 				folderList = folderList.Next;
-				num++;
+				index++;
 			}
 			return folderList;
 		}
